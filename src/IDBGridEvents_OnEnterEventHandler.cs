@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Forms;
+namespace Dorlalix.P5.Interop.ExtCtrls
+{
+	/// <summary>
+	/// Delegate for OnEnter; the full name avoids a clash with System.EventArgs.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void IDBGridEvents_OnEnterEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.EventArgs Args);
+}

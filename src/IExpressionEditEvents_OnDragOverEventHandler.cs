@@ -1,0 +1,12 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using Dorlalix.P5.Interop.Forms;
+
+namespace Dorlalix.P5.Interop.ExtCtrls;
+
+/// <summary>
+/// This signature must mirror OnDragOver, and it is hidden from COM by ComVisible(false).
+/// </summary>
+[ComVisible(false)]
+public delegate void IExpressionEditEvents_OnDragOverEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);

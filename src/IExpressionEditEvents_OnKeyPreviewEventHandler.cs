@@ -1,0 +1,12 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using Dorlalix.P5.Interop.Forms;
+
+namespace Dorlalix.P5.Interop.ExtCtrls;
+
+/// <summary>
+/// This signature must mirror OnKeyPreview, which uses KeyPreviewEventArgs.
+/// </summary>
+[ComVisible(false)]
+public delegate void IExpressionEditEvents_OnKeyPreviewEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] KeyPreviewEventArgs Args);

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.ExtCtrls
+{
+    /// <summary>
+    /// Same signature as OnClick, including its MouseEventArgs. Hidden from COM.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IMetaAttributesTreeListEvents_OnClickEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.MouseEventArgs Args);
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.ExtCtrls
+{
+    /// <summary>
+    /// Same signature as OnDragDrop. ComVisible(false) keeps it out of COM.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IMetaAttributesTreeListEvents_OnDragDropEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.DragEventArgs Args);
+}
