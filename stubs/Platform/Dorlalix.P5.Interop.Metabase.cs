@@ -1,0 +1,8 @@
+// Stand-in for the platform's interop assembly Dorlalix.P5.Interop.Metabase, which cannot be had here:
+// only the types that Dorlalix.P5.Interop.ExtCtrls uses, with only the members it needs.
+
+namespace Dorlalix.P5.Interop.Metabase
+{
+    public interface IMetabaseObjectDescriptor { }
+    public interface IMetabaseObjectParamValues { }
+}
