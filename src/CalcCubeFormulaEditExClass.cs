@@ -445,5 +445,26 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 		[global::System.Runtime.InteropServices.DispId(600)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern int PutCoord([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dorlalix.P5.Interop.Cubes.ICalculatedCubeInstanceCoord Coord, [global::System.Runtime.InteropServices.In] int Position = -1);
+		public virtual extern event ICalcCubeFormulaEditEvents_OnEnterEventHandler OnEnter;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnExitEventHandler OnExit;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnKeyDownEventHandler OnKeyDown;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnKeyPressEventHandler OnKeyPress;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnKeyUpEventHandler OnKeyUp;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnMouseWheelEventHandler OnMouseWheel;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnClickEventHandler OnClick;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnDblClickEventHandler OnDblClick;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnMouseDownEventHandler OnMouseDown;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnMouseUpEventHandler OnMouseUp;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnMouseMoveEventHandler OnMouseMove;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnDragDropEventHandler OnDragDrop;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnDragEnterEventHandler OnDragEnter;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnDragLeaveEventHandler OnDragLeave;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnDragOverEventHandler OnDragOver;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnBeginDragEventHandler OnBeginDrag;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnKeyPreviewEventHandler OnKeyPreview;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnChangeEventHandler OnChange;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnParseTermEventHandler OnParseTerm;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnHyperlinkEventHandler OnHyperlink;
+		public virtual extern event ICalcCubeFormulaEditEvents_OnFormatCoordEventHandler OnFormatCoord;
 	}
 }

@@ -331,5 +331,35 @@ namespace Dorlalix.P5.Interop.ExtCtrls
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(387)]
         public virtual extern int RealToVisual([In] int Index);
+        public virtual extern event IDataGridEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event IDataGridEvents_OnExitEventHandler OnExit;
+        public virtual extern event IDataGridEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event IDataGridEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IDataGridEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event IDataGridEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event IDataGridEvents_OnClickEventHandler OnClick;
+        public virtual extern event IDataGridEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IDataGridEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event IDataGridEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event IDataGridEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IDataGridEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event IDataGridEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event IDataGridEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event IDataGridEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event IDataGridEvents_OnBeginDragEventHandler OnBeginDrag;
+        public virtual extern event IDataGridEvents_OnKeyPreviewEventHandler OnKeyPreview;
+        public virtual extern event IDataGridEvents_OnBandBaseClickEventHandler OnBandBaseClick;
+        public virtual extern event IDataGridEvents_OnBandBaseResizeEventHandler OnBandBaseResize;
+        public virtual extern event IDataGridEvents_OnBandBaseMoveEventHandler OnBandBaseMove;
+        public virtual extern event IDataGridEvents_OnFocusedChangeEventHandler OnFocusedChange;
+        public virtual extern event IDataGridEvents_OnBeforeEditEventHandler OnBeforeEdit;
+        public virtual extern event IDataGridEvents_OnBeforeCellChangeEventHandler OnBeforeCellChange;
+        public virtual extern event IDataGridEvents_OnCellChangeEventHandler OnCellChange;
+        public virtual extern event IDataGridEvents_OnAfterEditEventHandler OnAfterEdit;
+        public virtual extern event IDataGridEvents_OnGetCellStyleEventHandler OnGetCellStyle;
+        public virtual extern event IDataGridEvents_OnGetRowStyleEventHandler OnGetRowStyle;
+        public virtual extern event IDataGridEvents_OnSortEventHandler OnSort;
+        public virtual extern event IDataGridEvents_OnFilterEventHandler OnFilter;
+        public virtual extern event IDataGridEvents_OnCompareItemsEventHandler OnCompareItems;
     }
 }

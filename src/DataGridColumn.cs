@@ -155,6 +155,17 @@ namespace Dorlalix.P5.Interop.ExtCtrls
         void GetFilterAction([In, Out]ref int Value, [In, Out]ref Array Params);
     }
 
+    /// <summary>
+    /// Variables are declared with this interface; CoClass lets "new DataGridColumn()" create
+    /// DataGridColumnClass, so both keep the same Guid.
+    /// </summary>
+    [CoClass(typeof(DataGridColumnClass))]
+    [ComImport]
+    [Guid("ACE450C8-23ED-4036-9FF0-064D455EFE48")]
+    public interface DataGridColumn : IDataGridColumn, IComponentEvents_Event
+    {
+    }
+
     #endregion
 
     #region EventArgs

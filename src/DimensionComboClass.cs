@@ -359,4 +359,36 @@ public class DimensionComboClass : IDimensionCombo, DimensionCombo, IDimensionCo
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(413)]
 	public virtual extern void AdjustDroppedListWidth([In] int MaxWidth = -1, [In] int MinWidth = -1);
+	public virtual extern event IDimensionComboEvents_OnEnterEventHandler OnEnter;
+	public virtual extern event IDimensionComboEvents_OnExitEventHandler OnExit;
+	public virtual extern event IDimensionComboEvents_OnKeyDownEventHandler OnKeyDown;
+	public virtual extern event IDimensionComboEvents_OnKeyPressEventHandler OnKeyPress;
+	public virtual extern event IDimensionComboEvents_OnKeyUpEventHandler OnKeyUp;
+	public virtual extern event IDimensionComboEvents_OnMouseWheelEventHandler OnMouseWheel;
+	public virtual extern event IDimensionComboEvents_OnClickEventHandler OnClick;
+	public virtual extern event IDimensionComboEvents_OnDblClickEventHandler OnDblClick;
+	public virtual extern event IDimensionComboEvents_OnMouseDownEventHandler OnMouseDown;
+	public virtual extern event IDimensionComboEvents_OnMouseUpEventHandler OnMouseUp;
+	public virtual extern event IDimensionComboEvents_OnMouseMoveEventHandler OnMouseMove;
+	public virtual extern event IDimensionComboEvents_OnDragDropEventHandler OnDragDrop;
+	public virtual extern event IDimensionComboEvents_OnDragEnterEventHandler OnDragEnter;
+	public virtual extern event IDimensionComboEvents_OnDragLeaveEventHandler OnDragLeave;
+	public virtual extern event IDimensionComboEvents_OnDragOverEventHandler OnDragOver;
+	public virtual extern event IDimensionComboEvents_OnBeginDragEventHandler OnBeginDrag;
+	public virtual extern event IDimensionComboEvents_OnKeyPreviewEventHandler OnKeyPreview;
+	public virtual extern event IDimensionComboEvents_OnCollapsingEventHandler OnCollapsing;
+	public virtual extern event IDimensionComboEvents_OnCollapsedEventHandler OnCollapsed;
+	public virtual extern event IDimensionComboEvents_OnColumnClickEventHandler OnColumnClick;
+	public virtual extern event IDimensionComboEvents_OnExpandingEventHandler OnExpanding;
+	public virtual extern event IDimensionComboEvents_OnExpandedEventHandler OnExpanded;
+	public virtual extern event IDimensionComboEvents_OnFocusedChangedEventHandler OnFocusedChanged;
+	public virtual extern event IDimensionComboEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+	public virtual extern event IDimensionComboEvents_OnGetNodeImageEventHandler OnGetNodeImage;
+	public virtual extern event IDimensionComboEvents_OnHoverEventHandler OnHover;
+	public virtual extern event IDimensionComboEvents_OnGetHintEventHandler OnGetHint;
+	public virtual extern event IDimensionComboEvents_OnCheckingEventHandler OnChecking;
+	public virtual extern event IDimensionComboEvents_OnCheckedEventHandler OnChecked;
+	public virtual extern event IDimensionComboEvents_OnCompareItemsEventHandler OnCompareItems;
+	public virtual extern event IDimensionComboEvents_OnDropDownEventHandler OnDropDown;
+	public virtual extern event IDimensionComboEvents_OnRollUpEventHandler OnRollUp;
 }

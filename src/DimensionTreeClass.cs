@@ -378,4 +378,34 @@ public class DimensionTreeClass
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(400)]
   public virtual extern void ShowFindDialog();
+  public virtual extern event IDimensionTreeEvents_OnEnterEventHandler OnEnter;
+  public virtual extern event IDimensionTreeEvents_OnExitEventHandler OnExit;
+  public virtual extern event IDimensionTreeEvents_OnKeyDownEventHandler OnKeyDown;
+  public virtual extern event IDimensionTreeEvents_OnKeyPressEventHandler OnKeyPress;
+  public virtual extern event IDimensionTreeEvents_OnKeyUpEventHandler OnKeyUp;
+  public virtual extern event IDimensionTreeEvents_OnMouseWheelEventHandler OnMouseWheel;
+  public virtual extern event IDimensionTreeEvents_OnClickEventHandler OnClick;
+  public virtual extern event IDimensionTreeEvents_OnDblClickEventHandler OnDblClick;
+  public virtual extern event IDimensionTreeEvents_OnMouseDownEventHandler OnMouseDown;
+  public virtual extern event IDimensionTreeEvents_OnMouseUpEventHandler OnMouseUp;
+  public virtual extern event IDimensionTreeEvents_OnMouseMoveEventHandler OnMouseMove;
+  public virtual extern event IDimensionTreeEvents_OnDragDropEventHandler OnDragDrop;
+  public virtual extern event IDimensionTreeEvents_OnDragEnterEventHandler OnDragEnter;
+  public virtual extern event IDimensionTreeEvents_OnDragLeaveEventHandler OnDragLeave;
+  public virtual extern event IDimensionTreeEvents_OnDragOverEventHandler OnDragOver;
+  public virtual extern event IDimensionTreeEvents_OnBeginDragEventHandler OnBeginDrag;
+  public virtual extern event IDimensionTreeEvents_OnKeyPreviewEventHandler OnKeyPreview;
+  public virtual extern event IDimensionTreeEvents_OnCollapsingEventHandler OnCollapsing;
+  public virtual extern event IDimensionTreeEvents_OnCollapsedEventHandler OnCollapsed;
+  public virtual extern event IDimensionTreeEvents_OnColumnClickEventHandler OnColumnClick;
+  public virtual extern event IDimensionTreeEvents_OnExpandingEventHandler OnExpanding;
+  public virtual extern event IDimensionTreeEvents_OnExpandedEventHandler OnExpanded;
+  public virtual extern event IDimensionTreeEvents_OnFocusedChangedEventHandler OnFocusedChanged;
+  public virtual extern event IDimensionTreeEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+  public virtual extern event IDimensionTreeEvents_OnGetNodeImageEventHandler OnGetNodeImage;
+  public virtual extern event IDimensionTreeEvents_OnHoverEventHandler OnHover;
+  public virtual extern event IDimensionTreeEvents_OnGetHintEventHandler OnGetHint;
+  public virtual extern event IDimensionTreeEvents_OnCheckingEventHandler OnChecking;
+  public virtual extern event IDimensionTreeEvents_OnCheckedEventHandler OnChecked;
+  public virtual extern event IDimensionTreeEvents_OnCompareItemsEventHandler OnCompareItems;
 }

@@ -452,5 +452,11 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(233)]
 		public virtual extern void SaveFields([In] [MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl, [In] [MarshalAs(UnmanagedType.BStr)] string PropName, [In] [MarshalAs(UnmanagedType.Interface)] IUiFields Fields);
+		public virtual extern event IUiDatasetEvents_OnAfterCloseEventHandler OnAfterClose;
+		public virtual extern event IUiDatasetEvents_OnAfterOpenEventHandler OnAfterOpen;
+		public virtual extern event IUiDatasetEvents_OnAfterScrollEventHandler OnAfterScroll;
+		public virtual extern event IUiDatasetEvents_OnBeforeCloseEventHandler OnBeforeClose;
+		public virtual extern event IUiDatasetEvents_OnBeforeOpenEventHandler OnBeforeOpen;
+		public virtual extern event IUiDatasetEvents_OnBeforeScrollEventHandler OnBeforeScroll;
 	}
 }

@@ -1846,5 +1846,37 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         public void Dispose() {
             GC.SuppressFinalize(this);
         }
+        event IDimensionComboEvents_OnEnterEventHandler IDimensionComboEvents_Event.OnEnter { add { add_OnEnter(value); } remove { remove_OnEnter(value); } }
+        event IDimensionComboEvents_OnExitEventHandler IDimensionComboEvents_Event.OnExit { add { add_OnExit(value); } remove { remove_OnExit(value); } }
+        event IDimensionComboEvents_OnKeyDownEventHandler IDimensionComboEvents_Event.OnKeyDown { add { add_OnKeyDown(value); } remove { remove_OnKeyDown(value); } }
+        event IDimensionComboEvents_OnKeyPressEventHandler IDimensionComboEvents_Event.OnKeyPress { add { add_OnKeyPress(value); } remove { remove_OnKeyPress(value); } }
+        event IDimensionComboEvents_OnKeyUpEventHandler IDimensionComboEvents_Event.OnKeyUp { add { add_OnKeyUp(value); } remove { remove_OnKeyUp(value); } }
+        event IDimensionComboEvents_OnMouseWheelEventHandler IDimensionComboEvents_Event.OnMouseWheel { add { add_OnMouseWheel(value); } remove { remove_OnMouseWheel(value); } }
+        event IDimensionComboEvents_OnClickEventHandler IDimensionComboEvents_Event.OnClick { add { add_OnClick(value); } remove { remove_OnClick(value); } }
+        event IDimensionComboEvents_OnDblClickEventHandler IDimensionComboEvents_Event.OnDblClick { add { add_OnDblClick(value); } remove { remove_OnDblClick(value); } }
+        event IDimensionComboEvents_OnMouseDownEventHandler IDimensionComboEvents_Event.OnMouseDown { add { add_OnMouseDown(value); } remove { remove_OnMouseDown(value); } }
+        event IDimensionComboEvents_OnMouseUpEventHandler IDimensionComboEvents_Event.OnMouseUp { add { add_OnMouseUp(value); } remove { remove_OnMouseUp(value); } }
+        event IDimensionComboEvents_OnMouseMoveEventHandler IDimensionComboEvents_Event.OnMouseMove { add { add_OnMouseMove(value); } remove { remove_OnMouseMove(value); } }
+        event IDimensionComboEvents_OnDragDropEventHandler IDimensionComboEvents_Event.OnDragDrop { add { add_OnDragDrop(value); } remove { remove_OnDragDrop(value); } }
+        event IDimensionComboEvents_OnDragEnterEventHandler IDimensionComboEvents_Event.OnDragEnter { add { add_OnDragEnter(value); } remove { remove_OnDragEnter(value); } }
+        event IDimensionComboEvents_OnDragLeaveEventHandler IDimensionComboEvents_Event.OnDragLeave { add { add_OnDragLeave(value); } remove { remove_OnDragLeave(value); } }
+        event IDimensionComboEvents_OnDragOverEventHandler IDimensionComboEvents_Event.OnDragOver { add { add_OnDragOver(value); } remove { remove_OnDragOver(value); } }
+        event IDimensionComboEvents_OnBeginDragEventHandler IDimensionComboEvents_Event.OnBeginDrag { add { add_OnBeginDrag(value); } remove { remove_OnBeginDrag(value); } }
+        event IDimensionComboEvents_OnKeyPreviewEventHandler IDimensionComboEvents_Event.OnKeyPreview { add { add_OnKeyPreview(value); } remove { remove_OnKeyPreview(value); } }
+        event IDimensionComboEvents_OnCollapsingEventHandler IDimensionComboEvents_Event.OnCollapsing { add { add_OnCollapsing(value); } remove { remove_OnCollapsing(value); } }
+        event IDimensionComboEvents_OnCollapsedEventHandler IDimensionComboEvents_Event.OnCollapsed { add { add_OnCollapsed(value); } remove { remove_OnCollapsed(value); } }
+        event IDimensionComboEvents_OnColumnClickEventHandler IDimensionComboEvents_Event.OnColumnClick { add { add_OnColumnClick(value); } remove { remove_OnColumnClick(value); } }
+        event IDimensionComboEvents_OnExpandingEventHandler IDimensionComboEvents_Event.OnExpanding { add { add_OnExpanding(value); } remove { remove_OnExpanding(value); } }
+        event IDimensionComboEvents_OnExpandedEventHandler IDimensionComboEvents_Event.OnExpanded { add { add_OnExpanded(value); } remove { remove_OnExpanded(value); } }
+        event IDimensionComboEvents_OnFocusedChangedEventHandler IDimensionComboEvents_Event.OnFocusedChanged { add { add_OnFocusedChanged(value); } remove { remove_OnFocusedChanged(value); } }
+        event IDimensionComboEvents_OnSelectionChangedEventHandler IDimensionComboEvents_Event.OnSelectionChanged { add { add_OnSelectionChanged(value); } remove { remove_OnSelectionChanged(value); } }
+        event IDimensionComboEvents_OnGetNodeImageEventHandler IDimensionComboEvents_Event.OnGetNodeImage { add { add_OnGetNodeImage(value); } remove { remove_OnGetNodeImage(value); } }
+        event IDimensionComboEvents_OnHoverEventHandler IDimensionComboEvents_Event.OnHover { add { add_OnHover(value); } remove { remove_OnHover(value); } }
+        event IDimensionComboEvents_OnGetHintEventHandler IDimensionComboEvents_Event.OnGetHint { add { add_OnGetHint(value); } remove { remove_OnGetHint(value); } }
+        event IDimensionComboEvents_OnCheckingEventHandler IDimensionComboEvents_Event.OnChecking { add { add_OnChecking(value); } remove { remove_OnChecking(value); } }
+        event IDimensionComboEvents_OnCheckedEventHandler IDimensionComboEvents_Event.OnChecked { add { add_OnChecked(value); } remove { remove_OnChecked(value); } }
+        event IDimensionComboEvents_OnCompareItemsEventHandler IDimensionComboEvents_Event.OnCompareItems { add { add_OnCompareItems(value); } remove { remove_OnCompareItems(value); } }
+        event IDimensionComboEvents_OnDropDownEventHandler IDimensionComboEvents_Event.OnDropDown { add { add_OnDropDown(value); } remove { remove_OnDropDown(value); } }
+        event IDimensionComboEvents_OnRollUpEventHandler IDimensionComboEvents_Event.OnRollUp { add { add_OnRollUp(value); } remove { remove_OnRollUp(value); } }
     }
 }

@@ -358,5 +358,25 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(501)]
         public virtual extern void UpdateExpression();
+        public virtual extern event IExpressionEditEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event IExpressionEditEvents_OnExitEventHandler OnExit;
+        public virtual extern event IExpressionEditEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event IExpressionEditEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IExpressionEditEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event IExpressionEditEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event IExpressionEditEvents_OnClickEventHandler OnClick;
+        public virtual extern event IExpressionEditEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IExpressionEditEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event IExpressionEditEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event IExpressionEditEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IExpressionEditEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event IExpressionEditEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event IExpressionEditEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event IExpressionEditEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event IExpressionEditEvents_OnBeginDragEventHandler OnBeginDrag;
+        public virtual extern event IExpressionEditEvents_OnKeyPreviewEventHandler OnKeyPreview;
+        public virtual extern event IExpressionEditEvents_OnChangeEventHandler OnChange;
+        public virtual extern event IExpressionEditEvents_OnParseTermEventHandler OnParseTerm;
+        public virtual extern event IExpressionEditEvents_OnHyperlinkEventHandler OnHyperlink;
     }
 }

@@ -282,6 +282,46 @@ namespace Dorlalix.P5.Interop.ExtCtrls
         [return: MarshalAs(UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispId(314)]
         public virtual extern Dorlalix.P5.Interop.Rds.IMetaMembersSet GetNodesMembers([In] System.Array Nodes);
+        public virtual extern event IMetaAttributesTreeListEvents_OnGetNodeImageEventHandler OnGetNodeImage;
+        public virtual extern event IMetaAttributesTreeListEvents_OnGetNodeStateImageEventHandler OnGetNodeStateImage;
+        public virtual extern event IMetaAttributesTreeListEvents_OnCompareItemsEventHandler OnCompareItems;
+        public virtual extern event IMetaAttributesTreeListEvents_OnFocusedChangingEventHandler OnFocusedChanging;
+        public virtual extern event IMetaAttributesTreeListEvents_OnSelectingEventHandler OnSelecting;
+        public virtual extern event IMetaAttributesTreeListEvents_OnSelectedEventHandler OnSelected;
+        public virtual extern event IMetaAttributesTreeListEvents_OnUnselectingEventHandler OnUnselecting;
+        public virtual extern event IMetaAttributesTreeListEvents_OnUnselectedEventHandler OnUnselected;
+        public virtual extern event IMetaAttributesTreeListEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event IMetaAttributesTreeListEvents_OnExitEventHandler OnExit;
+        public virtual extern event IMetaAttributesTreeListEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event IMetaAttributesTreeListEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IMetaAttributesTreeListEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event IMetaAttributesTreeListEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event IMetaAttributesTreeListEvents_OnClickEventHandler OnClick;
+        public virtual extern event IMetaAttributesTreeListEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IMetaAttributesTreeListEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event IMetaAttributesTreeListEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event IMetaAttributesTreeListEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IMetaAttributesTreeListEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event IMetaAttributesTreeListEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event IMetaAttributesTreeListEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event IMetaAttributesTreeListEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event IMetaAttributesTreeListEvents_OnBeginDragEventHandler OnBeginDrag;
+        public virtual extern event IMetaAttributesTreeListEvents_OnKeyPreviewEventHandler OnKeyPreview;
+        public virtual extern event IMetaAttributesTreeListEvents_OnAddedEventHandler OnAdded;
+        public virtual extern event IMetaAttributesTreeListEvents_OnDeletingEventHandler OnDeleting;
+        public virtual extern event IMetaAttributesTreeListEvents_OnColumnClickEventHandler OnColumnClick;
+        public virtual extern event IMetaAttributesTreeListEvents_OnCollapsingEventHandler OnCollapsing;
+        public virtual extern event IMetaAttributesTreeListEvents_OnCollapsedEventHandler OnCollapsed;
+        public virtual extern event IMetaAttributesTreeListEvents_OnEditingEventHandler OnEditing;
+        public virtual extern event IMetaAttributesTreeListEvents_OnEditedEventHandler OnEdited;
+        public virtual extern event IMetaAttributesTreeListEvents_OnExpandingEventHandler OnExpanding;
+        public virtual extern event IMetaAttributesTreeListEvents_OnExpandedEventHandler OnExpanded;
+        public virtual extern event IMetaAttributesTreeListEvents_OnFocusedChangedEventHandler OnFocusedChanged;
+        public virtual extern event IMetaAttributesTreeListEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+        public virtual extern event IMetaAttributesTreeListEvents_OnHoverEventHandler OnHover;
+        public virtual extern event IMetaAttributesTreeListEvents_OnGetHintEventHandler OnGetHint;
+        public virtual extern event IMetaAttributesTreeListEvents_OnCheckingEventHandler OnChecking;
+        public virtual extern event IMetaAttributesTreeListEvents_OnCheckedEventHandler OnChecked;
     }
     /// <summary>
     /// Filter coclasses all share dispatch ids 302, 304 and 305 for Clone, AttachToOpenSave and

@@ -344,4 +344,24 @@ public class MetaAttributesEditClass : IMetaAttributesEdit, MetaAttributesEdit, 
 	[DispId(504)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void ClearAttributes();
+	public virtual extern event IMetaAttributesEditEvents_OnEnterEventHandler OnEnter;
+	public virtual extern event IMetaAttributesEditEvents_OnExitEventHandler OnExit;
+	public virtual extern event IMetaAttributesEditEvents_OnKeyDownEventHandler OnKeyDown;
+	public virtual extern event IMetaAttributesEditEvents_OnKeyPressEventHandler OnKeyPress;
+	public virtual extern event IMetaAttributesEditEvents_OnKeyUpEventHandler OnKeyUp;
+	public virtual extern event IMetaAttributesEditEvents_OnMouseWheelEventHandler OnMouseWheel;
+	public virtual extern event IMetaAttributesEditEvents_OnClickEventHandler OnClick;
+	public virtual extern event IMetaAttributesEditEvents_OnDblClickEventHandler OnDblClick;
+	public virtual extern event IMetaAttributesEditEvents_OnMouseDownEventHandler OnMouseDown;
+	public virtual extern event IMetaAttributesEditEvents_OnMouseUpEventHandler OnMouseUp;
+	public virtual extern event IMetaAttributesEditEvents_OnMouseMoveEventHandler OnMouseMove;
+	public virtual extern event IMetaAttributesEditEvents_OnDragDropEventHandler OnDragDrop;
+	public virtual extern event IMetaAttributesEditEvents_OnDragEnterEventHandler OnDragEnter;
+	public virtual extern event IMetaAttributesEditEvents_OnDragLeaveEventHandler OnDragLeave;
+	public virtual extern event IMetaAttributesEditEvents_OnDragOverEventHandler OnDragOver;
+	public virtual extern event IMetaAttributesEditEvents_OnBeginDragEventHandler OnBeginDrag;
+	public virtual extern event IMetaAttributesEditEvents_OnKeyPreviewEventHandler OnKeyPreview;
+	public virtual extern event IMetaAttributesEditEvents_OnChangeEventHandler OnChange;
+	public virtual extern event IMetaAttributesEditEvents_OnParseTermEventHandler OnParseTerm;
+	public virtual extern event IMetaAttributesEditEvents_OnHyperlinkEventHandler OnHyperlink;
 }

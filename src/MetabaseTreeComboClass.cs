@@ -246,5 +246,52 @@ namespace Dorlalix.P5.Interop.ExtCtrls
         public extern virtual void SelectElemKey([In] uint Key, [In][Optional] bool Focus);
 
         #endregion
+        public virtual extern event IMetabaseTreeComboEvents_OnGetNodeImageEventHandler OnGetNodeImage;
+        public virtual extern event IMetabaseTreeComboEvents_OnGetNodeStateImageEventHandler OnGetNodeStateImage;
+        public virtual extern event IMetabaseTreeComboEvents_OnCompareItemsEventHandler OnCompareItems;
+        public virtual extern event IMetabaseTreeComboEvents_OnFocusedChangingEventHandler OnFocusedChanging;
+        public virtual extern event IMetabaseTreeComboEvents_OnSelectingEventHandler OnSelecting;
+        public virtual extern event IMetabaseTreeComboEvents_OnSelectedEventHandler OnSelected;
+        public virtual extern event IMetabaseTreeComboEvents_OnUnselectingEventHandler OnUnselecting;
+        public virtual extern event IMetabaseTreeComboEvents_OnUnselectedEventHandler OnUnselected;
+        public virtual extern event IMetabaseTreeComboEvents_OnDropDownEventHandler OnDropDown;
+        public virtual extern event IMetabaseTreeComboEvents_OnRollUpEventHandler OnRollUp;
+        public virtual extern event IMetabaseTreeComboEvents_OnIsBrowseableElemEventHandler OnIsBrowseableElem;
+        public virtual extern event IMetabaseTreeComboEvents_OnIsFolderElemEventHandler OnIsFolderElem;
+        public virtual extern event IMetabaseTreeComboEvents_OnIsEmptyFolderEventHandler OnIsEmptyFolder;
+        public virtual extern event IMetabaseTreeComboEvents_OnIsDynamicElemEventHandler OnIsDynamicElem;
+        public virtual extern event IMetabaseTreeComboEvents_OnGetElementPopupEventHandler OnGetElementPopup;
+        public virtual extern event IMetabaseTreeComboEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event IMetabaseTreeComboEvents_OnExitEventHandler OnExit;
+        public virtual extern event IMetabaseTreeComboEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event IMetabaseTreeComboEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IMetabaseTreeComboEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event IMetabaseTreeComboEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event IMetabaseTreeComboEvents_OnClickEventHandler OnClick;
+        public virtual extern event IMetabaseTreeComboEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IMetabaseTreeComboEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event IMetabaseTreeComboEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event IMetabaseTreeComboEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IMetabaseTreeComboEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event IMetabaseTreeComboEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event IMetabaseTreeComboEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event IMetabaseTreeComboEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event IMetabaseTreeComboEvents_OnBeginDragEventHandler OnBeginDrag;
+        public virtual extern event IMetabaseTreeComboEvents_OnKeyPreviewEventHandler OnKeyPreview;
+        public virtual extern event IMetabaseTreeComboEvents_OnAddedEventHandler OnAdded;
+        public virtual extern event IMetabaseTreeComboEvents_OnDeletingEventHandler OnDeleting;
+        public virtual extern event IMetabaseTreeComboEvents_OnColumnClickEventHandler OnColumnClick;
+        public virtual extern event IMetabaseTreeComboEvents_OnCollapsingEventHandler OnCollapsing;
+        public virtual extern event IMetabaseTreeComboEvents_OnCollapsedEventHandler OnCollapsed;
+        public virtual extern event IMetabaseTreeComboEvents_OnEditingEventHandler OnEditing;
+        public virtual extern event IMetabaseTreeComboEvents_OnEditedEventHandler OnEdited;
+        public virtual extern event IMetabaseTreeComboEvents_OnExpandingEventHandler OnExpanding;
+        public virtual extern event IMetabaseTreeComboEvents_OnExpandedEventHandler OnExpanded;
+        public virtual extern event IMetabaseTreeComboEvents_OnFocusedChangedEventHandler OnFocusedChanged;
+        public virtual extern event IMetabaseTreeComboEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+        public virtual extern event IMetabaseTreeComboEvents_OnHoverEventHandler OnHover;
+        public virtual extern event IMetabaseTreeComboEvents_OnGetHintEventHandler OnGetHint;
+        public virtual extern event IMetabaseTreeComboEvents_OnCheckingEventHandler OnChecking;
+        public virtual extern event IMetabaseTreeComboEvents_OnCheckedEventHandler OnChecked;
     }
 }

@@ -184,5 +184,50 @@ namespace Dorlalix.P5.Interop.ExtCtrls
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13c)]
         public virtual extern void SelectElem([In, MarshalAs(UnmanagedType.Interface)] IMetabaseObjectDescriptor Object, [In, Optional, DefaultParameterValue(false)] bool Focus);
+        public virtual extern event IMetabaseTreeListEvents_OnGetNodeImageEventHandler OnGetNodeImage;
+        public virtual extern event IMetabaseTreeListEvents_OnGetNodeStateImageEventHandler OnGetNodeStateImage;
+        public virtual extern event IMetabaseTreeListEvents_OnCompareItemsEventHandler OnCompareItems;
+        public virtual extern event IMetabaseTreeListEvents_OnFocusedChangingEventHandler OnFocusedChanging;
+        public virtual extern event IMetabaseTreeListEvents_OnSelectingEventHandler OnSelecting;
+        public virtual extern event IMetabaseTreeListEvents_OnSelectedEventHandler OnSelected;
+        public virtual extern event IMetabaseTreeListEvents_OnUnselectingEventHandler OnUnselecting;
+        public virtual extern event IMetabaseTreeListEvents_OnUnselectedEventHandler OnUnselected;
+        public virtual extern event IMetabaseTreeListEvents_OnIsBrowseableElemEventHandler OnIsBrowseableElem;
+        public virtual extern event IMetabaseTreeListEvents_OnIsFolderElemEventHandler OnIsFolderElem;
+        public virtual extern event IMetabaseTreeListEvents_OnIsEmptyFolderEventHandler OnIsEmptyFolder;
+        public virtual extern event IMetabaseTreeListEvents_OnIsDynamicElemEventHandler OnIsDynamicElem;
+        public virtual extern event IMetabaseTreeListEvents_OnGetElementPopupEventHandler OnGetElementPopup;
+        public virtual extern event IMetabaseTreeListEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event IMetabaseTreeListEvents_OnExitEventHandler OnExit;
+        public virtual extern event IMetabaseTreeListEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event IMetabaseTreeListEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IMetabaseTreeListEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event IMetabaseTreeListEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event IMetabaseTreeListEvents_OnClickEventHandler OnClick;
+        public virtual extern event IMetabaseTreeListEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IMetabaseTreeListEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event IMetabaseTreeListEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event IMetabaseTreeListEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IMetabaseTreeListEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event IMetabaseTreeListEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event IMetabaseTreeListEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event IMetabaseTreeListEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event IMetabaseTreeListEvents_OnBeginDragEventHandler OnBeginDrag;
+        public virtual extern event IMetabaseTreeListEvents_OnKeyPreviewEventHandler OnKeyPreview;
+        public virtual extern event IMetabaseTreeListEvents_OnAddedEventHandler OnAdded;
+        public virtual extern event IMetabaseTreeListEvents_OnDeletingEventHandler OnDeleting;
+        public virtual extern event IMetabaseTreeListEvents_OnColumnClickEventHandler OnColumnClick;
+        public virtual extern event IMetabaseTreeListEvents_OnCollapsingEventHandler OnCollapsing;
+        public virtual extern event IMetabaseTreeListEvents_OnCollapsedEventHandler OnCollapsed;
+        public virtual extern event IMetabaseTreeListEvents_OnEditingEventHandler OnEditing;
+        public virtual extern event IMetabaseTreeListEvents_OnEditedEventHandler OnEdited;
+        public virtual extern event IMetabaseTreeListEvents_OnExpandingEventHandler OnExpanding;
+        public virtual extern event IMetabaseTreeListEvents_OnExpandedEventHandler OnExpanded;
+        public virtual extern event IMetabaseTreeListEvents_OnFocusedChangedEventHandler OnFocusedChanged;
+        public virtual extern event IMetabaseTreeListEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+        public virtual extern event IMetabaseTreeListEvents_OnHoverEventHandler OnHover;
+        public virtual extern event IMetabaseTreeListEvents_OnGetHintEventHandler OnGetHint;
+        public virtual extern event IMetabaseTreeListEvents_OnCheckingEventHandler OnChecking;
+        public virtual extern event IMetabaseTreeListEvents_OnCheckedEventHandler OnChecked;
     }
 }

@@ -440,6 +440,24 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(407)]
         public virtual extern int GetCharPos();
+        public virtual extern event ICustomEditEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event ICustomEditEvents_OnExitEventHandler OnExit;
+        public virtual extern event ICustomEditEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event ICustomEditEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event ICustomEditEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event ICustomEditEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event ICustomEditEvents_OnClickEventHandler OnClick;
+        public virtual extern event ICustomEditEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event ICustomEditEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event ICustomEditEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event ICustomEditEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event ICustomEditEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event ICustomEditEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event ICustomEditEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event ICustomEditEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event ICustomEditEvents_OnBeginDragEventHandler OnBeginDrag;
+        public virtual extern event ICustomEditEvents_OnKeyPreviewEventHandler OnKeyPreview;
+        public virtual extern event ICustomEditEvents_OnChangeEventHandler OnChange;
     }
     
     /// <summary>

@@ -89,5 +89,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(0x72)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IComponent ResolveName([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        public virtual extern event IUiDataSourceEvents_OnDataChangeEventHandler OnDataChange;
+        public virtual extern event IUiDataSourceEvents_OnUpdateDataEventHandler OnUpdateData;
     }
 }

@@ -140,5 +140,11 @@ namespace Dorlalix.P5.Interop.ExtCtrls
         public virtual extern void SetEvent([In] int EventDispId, [In, MarshalAs(UnmanagedType.BStr)] string EventName, [In, MarshalAs(UnmanagedType.BStr)] string EventValue);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(0x99)]
         public virtual extern void SetParent([In, MarshalAs(UnmanagedType.Interface)] IControl Parent);
+        public virtual extern event IUiDatasetEvents_OnAfterCloseEventHandler OnAfterClose;
+        public virtual extern event IUiDatasetEvents_OnAfterOpenEventHandler OnAfterOpen;
+        public virtual extern event IUiDatasetEvents_OnAfterScrollEventHandler OnAfterScroll;
+        public virtual extern event IUiDatasetEvents_OnBeforeCloseEventHandler OnBeforeClose;
+        public virtual extern event IUiDatasetEvents_OnBeforeOpenEventHandler OnBeforeOpen;
+        public virtual extern event IUiDatasetEvents_OnBeforeScrollEventHandler OnBeforeScroll;
     }
 }

@@ -249,5 +249,11 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 		[DispId(233)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SaveFields([In][MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl, [In][MarshalAs(UnmanagedType.BStr)] string PropName, [In][MarshalAs(UnmanagedType.Interface)] IUiFields Fields);
+		public virtual extern event IUiDatasetEvents_OnAfterCloseEventHandler OnAfterClose;
+		public virtual extern event IUiDatasetEvents_OnAfterOpenEventHandler OnAfterOpen;
+		public virtual extern event IUiDatasetEvents_OnAfterScrollEventHandler OnAfterScroll;
+		public virtual extern event IUiDatasetEvents_OnBeforeCloseEventHandler OnBeforeClose;
+		public virtual extern event IUiDatasetEvents_OnBeforeOpenEventHandler OnBeforeOpen;
+		public virtual extern event IUiDatasetEvents_OnBeforeScrollEventHandler OnBeforeScroll;
 	}
 }

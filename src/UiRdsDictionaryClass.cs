@@ -213,5 +213,11 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public extern virtual Dorlalix.P5.Interop.Rds.IRdsDictionaryInstance GetRdsDictionaryInstance([In] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Metabase.IMetabaseObjectParamValues Values);
+		public virtual extern event IUiDatasetEvents_OnAfterCloseEventHandler OnAfterClose;
+		public virtual extern event IUiDatasetEvents_OnAfterOpenEventHandler OnAfterOpen;
+		public virtual extern event IUiDatasetEvents_OnAfterScrollEventHandler OnAfterScroll;
+		public virtual extern event IUiDatasetEvents_OnBeforeCloseEventHandler OnBeforeClose;
+		public virtual extern event IUiDatasetEvents_OnBeforeOpenEventHandler OnBeforeOpen;
+		public virtual extern event IUiDatasetEvents_OnBeforeScrollEventHandler OnBeforeScroll;
 	}
 }

@@ -47,10 +47,49 @@ namespace Dorlalix.P5.Interop.Forms
     public interface IComponentEvents { }
     public interface IControl { }
     [ComImport, Guid("ACE44604-23ED-4036-9FF0-064D455EFE48"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    public interface IControlEvents { }
+    public interface IControlEvents
+    {
+        void OnEnter(object Sender, EventArgs Args);
+        void OnExit(object Sender, EventArgs Args);
+        void OnKeyDown(object Sender, KeyEventArgs Args);
+        void OnKeyPress(object Sender, KeyPressEventArgs Args);
+        void OnKeyUp(object Sender, KeyEventArgs Args);
+        void OnMouseWheel(object Sender, MouseWheelEventArgs Args);
+        void OnClick(object Sender, MouseEventArgs Args);
+        void OnDblClick(object Sender, MouseEventArgs Args);
+        void OnMouseDown(object Sender, MouseClickEventArgs Args);
+        void OnMouseUp(object Sender, MouseClickEventArgs Args);
+        void OnMouseMove(object Sender, MouseEventArgs Args);
+        void OnDragDrop(object Sender, DragEventArgs Args);
+        void OnDragEnter(object Sender, DragEventArgs Args);
+        void OnDragLeave(object Sender, EventArgs Args);
+        void OnDragOver(object Sender, DragEventArgs Args);
+        void OnBeginDrag(object Sender, BeginDragEventArgs Args);
+        void OnKeyPreview(object Sender, KeyPreviewEventArgs Args);
+    }
     public interface IControlFont { }
     [ComImport, Guid("ACE44609-23ED-4036-9FF0-064D455EFE48"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    public interface ICustomEditEvents { }
+    public interface ICustomEditEvents
+    {
+        void OnEnter(object Sender, EventArgs Args);
+        void OnExit(object Sender, EventArgs Args);
+        void OnKeyDown(object Sender, KeyEventArgs Args);
+        void OnKeyPress(object Sender, KeyPressEventArgs Args);
+        void OnKeyUp(object Sender, KeyEventArgs Args);
+        void OnMouseWheel(object Sender, MouseWheelEventArgs Args);
+        void OnClick(object Sender, MouseEventArgs Args);
+        void OnDblClick(object Sender, MouseEventArgs Args);
+        void OnMouseDown(object Sender, MouseClickEventArgs Args);
+        void OnMouseUp(object Sender, MouseClickEventArgs Args);
+        void OnMouseMove(object Sender, MouseEventArgs Args);
+        void OnDragDrop(object Sender, DragEventArgs Args);
+        void OnDragEnter(object Sender, DragEventArgs Args);
+        void OnDragLeave(object Sender, EventArgs Args);
+        void OnDragOver(object Sender, DragEventArgs Args);
+        void OnBeginDrag(object Sender, BeginDragEventArgs Args);
+        void OnKeyPreview(object Sender, KeyPreviewEventArgs Args);
+        void OnChange(object Sender, EventArgs Args);
+    }
     public interface IDBLookupComboBoxEvents
     {
         void OnEnter(object Sender, EventArgs Args);

@@ -1,0 +1,17 @@
+namespace Dorlalix.P5.Interop.ExtCtrls
+{
+    internal sealed partial class IDimensionTreeEvents_EventProvider
+    {
+        /// <summary>
+        /// Dispose calls this: it unadvises every sink still connected and releases the
+        /// connection point.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                EventProviderCleanup.Disconnect(m_ConnectionPoint, m_aEventSinkHelpers, sink => ((IDimensionTreeEvents_SinkHelper)sink).m_dwCookie);
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Forms;
+
+namespace Dorlalix.P5.Interop.ExtCtrls
+{
+    /// <summary>
+    /// Delegate for OnMouseMove, with the same signature as the interface member.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IDimensionTreeEvents_OnMouseMoveEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+}
