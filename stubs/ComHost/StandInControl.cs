@@ -52,16 +52,13 @@ namespace ComHost
         {
             foreach (var point in points)
             {
-                var method = Member(point.Interface, member);
+                var method = point.Interface.GetMethod(member);
                 if (method == null)
                     continue;
                 foreach (var sink in point.Sinks.Values.ToList())
                     method.Invoke(sink, new[] { sender, args });
             }
         }
-
-        private static MethodInfo Member(Type eventsInterface, string member) =>
-            eventsInterface.GetMethod(member) ?? eventsInterface.GetInterfaces().Select(i => i.GetMethod(member)).FirstOrDefault(m => m != null);
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
