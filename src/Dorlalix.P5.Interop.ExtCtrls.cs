@@ -1844,6 +1844,17 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         
         // Clean up
         public void Dispose() {
+            // Lock to prevent simulatenous access
+            System.Threading.Monitor.Enter(this);
+            try {
+                // Unadvise every sink still held, whatever its event, and release the connection point
+                EventProviderCleanup.Disconnect(m_ConnectionPoint, m_aEventSinkHelpers, sink => ((IDimensionComboEvents_SinkHelper)sink).m_dwCookie);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
         event IDimensionComboEvents_OnEnterEventHandler IDimensionComboEvents_Event.OnEnter { add { add_OnEnter(value); } remove { remove_OnEnter(value); } }

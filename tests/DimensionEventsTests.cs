@@ -31,7 +31,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls.Tests
             combo.OnRollUp += (s, a) => calls.Add("OnRollUp", s, a);
 
             Family.Check(control, combo, calls, "OnDropDown", Fake.Of<DimensionComboEventArgs>(), "OnRollUp", Fake.Of<DimensionComboRollUpEventArgs>(),
-                () => combo.OnDropDown -= onDropDown, disposeDisconnects: false);
+                () => combo.OnDropDown -= onDropDown);
         }
     }
 }

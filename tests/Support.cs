@@ -28,11 +28,11 @@ namespace Dorlalix.P5.Interop.ExtCtrls.Tests
         /// <summary>
         /// The path of every events family: the control raises two subscribed events and each handler
         /// gets exactly its sender and args; after removeFirst only the second still fires; Dispose
-        /// leaves no sink advised (where the provider's Dispose disconnects at all).
+        /// leaves no sink advised.
         /// </summary>
         public static void Check(StandInControl control, object events, Calls calls,
             string first, object firstArgs, string second, object secondArgs, Action removeFirst,
-            object sender = null, bool disposeDisconnects = true)
+            object sender = null)
         {
             sender = sender ?? new object();
             control.Raise(first, sender, firstArgs);
@@ -45,8 +45,6 @@ namespace Dorlalix.P5.Interop.ExtCtrls.Tests
             control.Raise(second, sender, secondArgs);
             Assert.Equal(new[] { (second, sender, secondArgs) }, calls);
 
-            if (!disposeDisconnects)
-                return;
             ((IDisposable)events).Dispose();
             Assert.Equal(0, control.AdvisedSinks);
         }
