@@ -54,128 +54,126 @@ namespace Dorlalix.P5.Interop.ExtCtrls
             // sets it to null in between, the call fails with a NullReferenceException.
             if (m_OnEnterDelegate != null)
             {
-                // The casts only restate the declared parameter types and do not convert the
-                // arguments.
-                m_OnEnterDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.EventArgs)A_2);
+                m_OnEnterDelegate(A_1, A_2);
             }
         }
         public void OnExit(object A_1, Dorlalix.P5.Interop.Forms.EventArgs A_2)
         {
             if (m_OnExitDelegate != null)
             {
-                m_OnExitDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.EventArgs)A_2);
+                m_OnExitDelegate(A_1, A_2);
             }
         }
         public void OnKeyDown(object A_1, Dorlalix.P5.Interop.Forms.KeyEventArgs A_2)
         {
             if (m_OnKeyDownDelegate != null)
             {
-                m_OnKeyDownDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.KeyEventArgs)A_2);
+                m_OnKeyDownDelegate(A_1, A_2);
             }
         }
         public void OnKeyPress(object A_1, Dorlalix.P5.Interop.Forms.KeyPressEventArgs A_2)
         {
             if (m_OnKeyPressDelegate != null)
             {
-                m_OnKeyPressDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.KeyPressEventArgs)A_2);
+                m_OnKeyPressDelegate(A_1, A_2);
             }
         }
         public void OnKeyUp(object A_1, Dorlalix.P5.Interop.Forms.KeyEventArgs A_2)
         {
             if (m_OnKeyUpDelegate != null)
             {
-                m_OnKeyUpDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.KeyEventArgs)A_2);
+                m_OnKeyUpDelegate(A_1, A_2);
             }
         }
         public void OnMouseWheel(object A_1, Dorlalix.P5.Interop.Forms.MouseWheelEventArgs A_2)
         {
             if (m_OnMouseWheelDelegate != null)
             {
-                m_OnMouseWheelDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.MouseWheelEventArgs)A_2);
+                m_OnMouseWheelDelegate(A_1, A_2);
             }
         }
         public void OnClick(object A_1, Dorlalix.P5.Interop.Forms.MouseEventArgs A_2)
         {
             if (m_OnClickDelegate != null)
             {
-                m_OnClickDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.MouseEventArgs)A_2);
+                m_OnClickDelegate(A_1, A_2);
             }
         }
         public void OnDblClick(object A_1, Dorlalix.P5.Interop.Forms.MouseEventArgs A_2)
         {
             if (m_OnDblClickDelegate != null)
             {
-                m_OnDblClickDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.MouseEventArgs)A_2);
+                m_OnDblClickDelegate(A_1, A_2);
             }
         }
         public void OnMouseDown(object A_1, Dorlalix.P5.Interop.Forms.MouseClickEventArgs A_2)
         {
             if (m_OnMouseDownDelegate != null)
             {
-                m_OnMouseDownDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.MouseClickEventArgs)A_2);
+                m_OnMouseDownDelegate(A_1, A_2);
             }
         }
         public void OnMouseUp(object A_1, Dorlalix.P5.Interop.Forms.MouseClickEventArgs A_2)
         {
             if (m_OnMouseUpDelegate != null)
             {
-                m_OnMouseUpDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.MouseClickEventArgs)A_2);
+                m_OnMouseUpDelegate(A_1, A_2);
             }
         }
         public void OnMouseMove(object A_1, Dorlalix.P5.Interop.Forms.MouseEventArgs A_2)
         {
             if (m_OnMouseMoveDelegate != null)
             {
-                m_OnMouseMoveDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.MouseEventArgs)A_2);
+                m_OnMouseMoveDelegate(A_1, A_2);
             }
         }
         public void OnDragDrop(object A_1, Dorlalix.P5.Interop.Forms.DragEventArgs A_2)
         {
             if (m_OnDragDropDelegate != null)
             {
-                m_OnDragDropDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.DragEventArgs)A_2);
+                m_OnDragDropDelegate(A_1, A_2);
             }
         }
         public void OnDragEnter(object A_1, Dorlalix.P5.Interop.Forms.DragEventArgs A_2)
         {
             if (m_OnDragEnterDelegate != null)
             {
-                m_OnDragEnterDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.DragEventArgs)A_2);
+                m_OnDragEnterDelegate(A_1, A_2);
             }
         }
         public void OnDragLeave(object A_1, Dorlalix.P5.Interop.Forms.EventArgs A_2)
         {
             if (m_OnDragLeaveDelegate != null)
             {
-                m_OnDragLeaveDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.EventArgs)A_2);
+                m_OnDragLeaveDelegate(A_1, A_2);
             }
         }
         public void OnDragOver(object A_1, Dorlalix.P5.Interop.Forms.DragEventArgs A_2)
         {
             if (m_OnDragOverDelegate != null)
             {
-                m_OnDragOverDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.DragEventArgs)A_2);
+                m_OnDragOverDelegate(A_1, A_2);
             }
         }
         public void OnBeginDrag(object A_1, Dorlalix.P5.Interop.Forms.BeginDragEventArgs A_2)
         {
             if (m_OnBeginDragDelegate != null)
             {
-                m_OnBeginDragDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.BeginDragEventArgs)A_2);
+                m_OnBeginDragDelegate(A_1, A_2);
             }
         }
         public void OnKeyPreview(object A_1, Dorlalix.P5.Interop.Forms.KeyPreviewEventArgs A_2)
         {
             if (m_OnKeyPreviewDelegate != null)
             {
-                m_OnKeyPreviewDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.KeyPreviewEventArgs)A_2);
+                m_OnKeyPreviewDelegate(A_1, A_2);
             }
         }
         public void OnChange(object A_1, Dorlalix.P5.Interop.Forms.EventArgs A_2)
         {
             if (m_OnChangeDelegate != null)
             {
-                m_OnChangeDelegate((object)A_1, (Dorlalix.P5.Interop.Forms.EventArgs)A_2);
+                m_OnChangeDelegate(A_1, A_2);
             }
         }
         /// <summary>
