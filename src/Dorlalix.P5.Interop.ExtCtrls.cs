@@ -44,7 +44,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
             // container has no such point, the failing HRESULT comes back as an exception, both
             // fields keep their null values, and the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_iid, out C_1);
-            m_ConnectionPoint = (IConnectionPoint)C_1;
+            m_ConnectionPoint = C_1;
             // The list is created only after the lookup succeeds, so a failed lookup never leaves
             // an empty list beside a null connection point. Any earlier list is already null when
             // Init runs, because both are dropped together.

@@ -148,7 +148,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
             // If the container has no such connection point, pCP stays null and the Advise in the
             // calling add method fails.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -341,7 +341,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
             tempArray[15] = 72;
             iid = new System.Guid(tempArray);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void Dispose() {

@@ -21,7 +21,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
       // The interface ID of ICalcCubeFormulaEditEvents.
       Guid guid = new Guid(new byte[] {0x52,0x50,0xe4,0xac,0xed,0x23,0x36,0x40,0x9f,0xf0,0x06,0x4d,0x45,0x5e,0xfe,0x48});
       m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+      m_ConnectionPoint = tmp;
       m_aEventSinkHelpers = new ArrayList();
     }
 

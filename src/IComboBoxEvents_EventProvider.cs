@@ -47,7 +47,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			// A failing HRESULT surfaces as an exception. m_ConnectionPoint is then still null, so
 			// the next add retries Init.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// The list is created only after the connection point is found. A failed Init
 			// therefore leaves no half-built state behind.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -33,7 +33,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
             // source.
             Guid tmpGuid = new Guid(new byte[] { 3, 70, 228, 172, 237, 35, 54, 64, 159, 240, 6, 77, 69, 94, 254, 72 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -36,7 +36,7 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 		// If the container has no connection point for this id, the call throws and no state is
 		// changed.
 		m_ConnectionPointContainer.FindConnectionPoint(ref strEventGuid, out cp);
-		m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)cp;
+		m_ConnectionPoint = cp;
 		// A fresh list is created each time, so helpers from an earlier connection are never mixed
 		// with the new one.
 		m_aEventSinkHelpers = new System.Collections.ArrayList();

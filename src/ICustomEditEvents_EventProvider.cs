@@ -45,7 +45,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			// container passed to the constructor. If the container does not expose that
 			// interface, FindConnectionPoint fails and the add that called Init throws.
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)(object)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// Each Init starts with an empty sink list, so no sink survives from an earlier
 			// subscription cycle.
 			m_aEventSinkHelpers = new ArrayList();
@@ -72,7 +72,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					// Each handler gets its own sink and its own Advise call, so the component
 					// holds one connection per handler. For example, three handlers on OnClick
 					// make three advises and three cookies.
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					// The cookie is stored on the sink because Unadvise in remove needs exactly
 					// this value to end this one connection.
 					sinkHelper.m_dwCookie = pdwCookie;
@@ -81,7 +81,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					sinkHelper.m_OnEnterDelegate = value;
 					// The sink is added only after Advise succeeds. If Advise throws, the list is
 					// unchanged and the finally block still releases the lock.
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -110,7 +110,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								// delegate created anew still matches. Only the first matching
 								// sink is removed. A handler added twice needs two removes, and a
 								// handler never added leaves everything unchanged.
-								if (sinkHelper.m_OnEnterDelegate != null && sinkHelper.m_OnEnterDelegate.Equals((object)value))
+								if (sinkHelper.m_OnEnterDelegate != null && sinkHelper.m_OnEnterDelegate.Equals(value))
 								{
 									// The loop breaks right after RemoveAt, so the shifted indices
 									// and the stale count are never used again.
@@ -130,7 +130,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 										// container from the constructor is kept, because Init
 										// needs it again when a handler is added after the last
 										// one was removed.
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										// While the list is null, every remove accessor does
 										// nothing, because of the null check at the top of each
@@ -165,10 +165,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnExitDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -189,13 +189,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnExitDelegate != null && sinkHelper.m_OnExitDelegate.Equals((object)value))
+								if (sinkHelper.m_OnExitDelegate != null && sinkHelper.m_OnExitDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -227,10 +227,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnKeyDownDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -251,13 +251,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnKeyDownDelegate != null && sinkHelper.m_OnKeyDownDelegate.Equals((object)value))
+								if (sinkHelper.m_OnKeyDownDelegate != null && sinkHelper.m_OnKeyDownDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -289,10 +289,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnKeyPressDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -313,13 +313,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnKeyPressDelegate != null && sinkHelper.m_OnKeyPressDelegate.Equals((object)value))
+								if (sinkHelper.m_OnKeyPressDelegate != null && sinkHelper.m_OnKeyPressDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -351,10 +351,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnKeyUpDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -375,13 +375,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnKeyUpDelegate != null && sinkHelper.m_OnKeyUpDelegate.Equals((object)value))
+								if (sinkHelper.m_OnKeyUpDelegate != null && sinkHelper.m_OnKeyUpDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -413,10 +413,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnMouseWheelDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -437,13 +437,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnMouseWheelDelegate != null && sinkHelper.m_OnMouseWheelDelegate.Equals((object)value))
+								if (sinkHelper.m_OnMouseWheelDelegate != null && sinkHelper.m_OnMouseWheelDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -475,10 +475,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnClickDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -499,13 +499,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnClickDelegate != null && sinkHelper.m_OnClickDelegate.Equals((object)value))
+								if (sinkHelper.m_OnClickDelegate != null && sinkHelper.m_OnClickDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -537,10 +537,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnDblClickDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -561,13 +561,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnDblClickDelegate != null && sinkHelper.m_OnDblClickDelegate.Equals((object)value))
+								if (sinkHelper.m_OnDblClickDelegate != null && sinkHelper.m_OnDblClickDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -599,10 +599,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnMouseDownDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -623,13 +623,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnMouseDownDelegate != null && sinkHelper.m_OnMouseDownDelegate.Equals((object)value))
+								if (sinkHelper.m_OnMouseDownDelegate != null && sinkHelper.m_OnMouseDownDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -661,10 +661,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnMouseUpDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -685,13 +685,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnMouseUpDelegate != null && sinkHelper.m_OnMouseUpDelegate.Equals((object)value))
+								if (sinkHelper.m_OnMouseUpDelegate != null && sinkHelper.m_OnMouseUpDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -723,10 +723,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnMouseMoveDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -747,13 +747,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnMouseMoveDelegate != null && sinkHelper.m_OnMouseMoveDelegate.Equals((object)value))
+								if (sinkHelper.m_OnMouseMoveDelegate != null && sinkHelper.m_OnMouseMoveDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -785,10 +785,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnDragDropDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -809,13 +809,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnDragDropDelegate != null && sinkHelper.m_OnDragDropDelegate.Equals((object)value))
+								if (sinkHelper.m_OnDragDropDelegate != null && sinkHelper.m_OnDragDropDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -847,10 +847,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnDragEnterDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -871,13 +871,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnDragEnterDelegate != null && sinkHelper.m_OnDragEnterDelegate.Equals((object)value))
+								if (sinkHelper.m_OnDragEnterDelegate != null && sinkHelper.m_OnDragEnterDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -909,10 +909,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnDragLeaveDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -933,13 +933,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnDragLeaveDelegate != null && sinkHelper.m_OnDragLeaveDelegate.Equals((object)value))
+								if (sinkHelper.m_OnDragLeaveDelegate != null && sinkHelper.m_OnDragLeaveDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -971,10 +971,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnDragOverDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -995,13 +995,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnDragOverDelegate != null && sinkHelper.m_OnDragOverDelegate.Equals((object)value))
+								if (sinkHelper.m_OnDragOverDelegate != null && sinkHelper.m_OnDragOverDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -1033,10 +1033,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnBeginDragDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -1057,13 +1057,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnBeginDragDelegate != null && sinkHelper.m_OnBeginDragDelegate.Equals((object)value))
+								if (sinkHelper.m_OnBeginDragDelegate != null && sinkHelper.m_OnBeginDragDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -1095,10 +1095,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnKeyPreviewDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -1119,13 +1119,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnKeyPreviewDelegate != null && sinkHelper.m_OnKeyPreviewDelegate.Equals((object)value))
+								if (sinkHelper.m_OnKeyPreviewDelegate != null && sinkHelper.m_OnKeyPreviewDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
@@ -1157,10 +1157,10 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					}
 					ICustomEditEvents_SinkHelper sinkHelper = new ICustomEditEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 					sinkHelper.m_dwCookie = pdwCookie;
 					sinkHelper.m_OnChangeDelegate = value;
-					m_aEventSinkHelpers.Add((object)sinkHelper);
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -1181,13 +1181,13 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							do
 							{
 								ICustomEditEvents_SinkHelper sinkHelper = (ICustomEditEvents_SinkHelper)m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnChangeDelegate != null && sinkHelper.m_OnChangeDelegate.Equals((object)value))
+								if (sinkHelper.m_OnChangeDelegate != null && sinkHelper.m_OnChangeDelegate.Equals(value))
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 									if (count <= 1)
 									{
-										Marshal.ReleaseComObject((object)m_ConnectionPoint);
+										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}

@@ -45,7 +45,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
       // If the container does not support this interface, FindConnectionPoint throws. In that case
       // the add method fails before any helper is created.
       m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+      m_ConnectionPoint = tmp;
 
       // The list is created together with the connection point, so the two are always both set or
       // both null.

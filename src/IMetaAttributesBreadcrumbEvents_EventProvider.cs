@@ -49,7 +49,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
             // created only after this call, so both fields then stay null and the next add tries
             // again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A new list is created on every Init, so sinks from a released connection are never
             // carried over.
             this.m_aEventSinkHelpers = new ArrayList();

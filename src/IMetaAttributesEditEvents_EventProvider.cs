@@ -50,7 +50,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			// A failing HRESULT surfaces here as an exception. m_ConnectionPoint and the list then
 			// stay null, so the next add tries again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// The list is created only after the connection point is found. Both fields are
 			// therefore non-null together after a successful Init.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

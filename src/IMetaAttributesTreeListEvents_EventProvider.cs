@@ -65,7 +65,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			// point for this interface. In that case m_ConnectionPoint stays null, so the next add
 			// tries Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// A new list is only created here, and Init only runs while m_ConnectionPoint is null,
 			// when the list is null too. So no registered helper is ever dropped by this
 			// assignment.

@@ -50,7 +50,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
             // A failing HRESULT surfaces here as an exception. Both fields then stay null, and the
             // next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             // The list is created after the connection point is found, so the two fields become
             // non-null together.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -69,7 +69,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
             // Through the ComTypes interface a failing HRESULT surfaces as an exception. Both
             // fields then keep their null values, and the next add retries the lookup.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out connectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(connectionPoint));
+            this.m_ConnectionPoint = connectionPoint;
             // Created only after the connection point is stored, so a throw above leaves both
             // fields null together.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
