@@ -69,18 +69,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			{
 				// Reconnects lazily after the last handler was removed, as well as on the very
 				// first add.
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
 				// The cookie returned by Advise is kept on the sink; remove needs it to Unadvise
 				// this exact connection. If Advise throws, the sink is never added to the list.
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				// Only the field for this event is set on the sink, and its other delegate fields
 				// stay null. That is how each remove method picks out only sinks of its own event.
-				value.m_OnEnterDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				sinkHelper.m_OnEnterDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -101,7 +101,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			{
 				// Nothing was ever added, or everything has already been removed and released, so
 				// there is nothing to disconnect.
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
@@ -109,18 +109,17 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				// empty. The loop stops right after a removal, so the stale count is never used to
 				// index past the end.
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					// The null check skips sinks that belong to other events. Equals on a delegate
 					// matches the same target and method, not only the same delegate instance.
 					if (sinkHelper.m_OnEnterDelegate != null && sinkHelper.m_OnEnterDelegate.Equals(handler))
 					{
 						// The sink is taken out of the list before Unadvise, using the cookie
 						// saved when it was advised.
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						// The last handler of any event is gone, so the connection point is
 						// released. Both fields are cleared so that the next add runs Init again.
@@ -132,7 +131,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -150,14 +149,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnExitDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnExitDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -174,19 +173,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnExitDelegate != null && sinkHelper.m_OnExitDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -198,7 +196,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -215,14 +213,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnKeyDownDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnKeyDownDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -239,19 +237,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnKeyDownDelegate != null && sinkHelper.m_OnKeyDownDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -261,7 +258,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -278,14 +275,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnKeyPressDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnKeyPressDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -302,19 +299,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnKeyPressDelegate != null && sinkHelper.m_OnKeyPressDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -324,7 +320,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -341,14 +337,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnKeyUpDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnKeyUpDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -364,19 +360,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnKeyUpDelegate != null && sinkHelper.m_OnKeyUpDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -386,7 +381,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -403,14 +398,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnMouseWheelDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnMouseWheelDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -427,19 +422,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnMouseWheelDelegate != null && sinkHelper.m_OnMouseWheelDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -449,7 +443,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -466,14 +460,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnClickDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnClickDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -489,19 +483,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnClickDelegate != null && sinkHelper.m_OnClickDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -511,7 +504,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -528,14 +521,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnDblClickDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnDblClickDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -552,19 +545,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnDblClickDelegate != null && sinkHelper.m_OnDblClickDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -574,7 +566,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -591,14 +583,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnMouseDownDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnMouseDownDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -615,19 +607,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnMouseDownDelegate != null && sinkHelper.m_OnMouseDownDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -637,7 +628,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -654,14 +645,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnMouseUpDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnMouseUpDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -677,19 +668,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnMouseUpDelegate != null && sinkHelper.m_OnMouseUpDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -699,7 +689,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -716,14 +706,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnMouseMoveDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnMouseMoveDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -740,19 +730,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnMouseMoveDelegate != null && sinkHelper.m_OnMouseMoveDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -762,7 +751,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -779,14 +768,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnDragDropDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnDragDropDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -803,19 +792,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnDragDropDelegate != null && sinkHelper.m_OnDragDropDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -825,7 +813,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -842,14 +830,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnDragEnterDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnDragEnterDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -866,19 +854,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnDragEnterDelegate != null && sinkHelper.m_OnDragEnterDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -888,7 +875,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -905,14 +892,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnDragLeaveDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnDragLeaveDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -929,19 +916,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnDragLeaveDelegate != null && sinkHelper.m_OnDragLeaveDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -951,7 +937,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -968,14 +954,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnDragOverDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnDragOverDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -992,19 +978,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnDragOverDelegate != null && sinkHelper.m_OnDragOverDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -1014,7 +999,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -1031,14 +1016,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnBeginDragDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnBeginDragDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1055,19 +1040,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnBeginDragDelegate != null && sinkHelper.m_OnBeginDragDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -1077,7 +1061,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -1094,14 +1078,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnKeyPreviewDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnKeyPreviewDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1118,19 +1102,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnKeyPreviewDelegate != null && sinkHelper.m_OnKeyPreviewDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -1140,7 +1123,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -1157,14 +1140,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnChangeDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnChangeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1180,19 +1163,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnChangeDelegate != null && sinkHelper.m_OnChangeDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -1202,7 +1184,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -1219,14 +1201,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnParseTermDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnParseTermDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1243,19 +1225,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnParseTermDelegate != null && sinkHelper.m_OnParseTermDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -1265,7 +1246,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
@@ -1282,14 +1263,14 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint == (null))
+				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
-				IMetaAttributesEditEvents_SinkHelper value = new IMetaAttributesEditEvents_SinkHelper();
-				m_ConnectionPoint.Advise(value, out value.m_dwCookie);
-				value.m_OnHyperlinkDelegate = handler;
-				m_aEventSinkHelpers.Add(value);
+				IMetaAttributesEditEvents_SinkHelper sinkHelper = new IMetaAttributesEditEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OnHyperlinkDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1306,19 +1287,18 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_aEventSinkHelpers == (null))
+				if (m_aEventSinkHelpers == null)
 				{
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = default(int);
-				num = 0;
-				while (num<count)
+				int index = 0;
+				while (index < count)
 				{
-					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[num];
+					IMetaAttributesEditEvents_SinkHelper sinkHelper = (IMetaAttributesEditEvents_SinkHelper)m_aEventSinkHelpers[index];
 					if (sinkHelper.m_OnHyperlinkDelegate != null && sinkHelper.m_OnHyperlinkDelegate.Equals(handler))
 					{
-						m_aEventSinkHelpers.RemoveAt(num);
+						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (count == 1)
 						{
@@ -1328,7 +1308,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 						}
 						break;
 					}
-					num++;
+					index++;
 				}
 			}
 			finally
