@@ -124,12 +124,12 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 					// Count is read once. The loop breaks right after RemoveAt, so the shrinking
 					// list is never indexed with the stale bound.
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							// Helpers made for other events leave this slot null. Only OnEnter
 							// subscriptions can match here.
 							IDataGridEvents_OnEnterEventHandler onEnterDelegate = iDataGridEvents_SinkHelper.m_OnEnterDelegate;
@@ -140,7 +140,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 							{
 								// The entry leaves the list before Unadvise. If Unadvise throws,
 								// the helper is already gone from the list.
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								// Count is the size before removal. For example, a count of 3
 								// leaves 2 subscriptions that still need the connection point.
@@ -155,9 +155,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -205,16 +205,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnExitEventHandler onExitDelegate = iDataGridEvents_SinkHelper.m_OnExitDelegate;
 							if (onExitDelegate != null && onExitDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -225,9 +225,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -274,16 +274,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnKeyDownEventHandler onKeyDownDelegate = iDataGridEvents_SinkHelper.m_OnKeyDownDelegate;
 							if (onKeyDownDelegate != null && onKeyDownDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -294,9 +294,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -343,16 +343,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnKeyPressEventHandler onKeyPressDelegate = iDataGridEvents_SinkHelper.m_OnKeyPressDelegate;
 							if (onKeyPressDelegate != null && onKeyPressDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -363,9 +363,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -412,16 +412,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnKeyUpEventHandler onKeyUpDelegate = iDataGridEvents_SinkHelper.m_OnKeyUpDelegate;
 							if (onKeyUpDelegate != null && onKeyUpDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -432,9 +432,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -481,16 +481,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnMouseWheelEventHandler onMouseWheelDelegate = iDataGridEvents_SinkHelper.m_OnMouseWheelDelegate;
 							if (onMouseWheelDelegate != null && onMouseWheelDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -501,9 +501,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -549,16 +549,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnClickEventHandler onClickDelegate = iDataGridEvents_SinkHelper.m_OnClickDelegate;
 							if (onClickDelegate != null && onClickDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -569,9 +569,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -618,16 +618,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnDblClickEventHandler onDblClickDelegate = iDataGridEvents_SinkHelper.m_OnDblClickDelegate;
 							if (onDblClickDelegate != null && onDblClickDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -638,9 +638,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -688,16 +688,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnMouseDownEventHandler onMouseDownDelegate = iDataGridEvents_SinkHelper.m_OnMouseDownDelegate;
 							if (onMouseDownDelegate != null && onMouseDownDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -708,9 +708,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -756,16 +756,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnMouseUpEventHandler onMouseUpDelegate = iDataGridEvents_SinkHelper.m_OnMouseUpDelegate;
 							if (onMouseUpDelegate != null && onMouseUpDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -776,9 +776,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -824,16 +824,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnMouseMoveEventHandler onMouseMoveDelegate = iDataGridEvents_SinkHelper.m_OnMouseMoveDelegate;
 							if (onMouseMoveDelegate != null && onMouseMoveDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -844,9 +844,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -892,16 +892,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnDragDropEventHandler onDragDropDelegate = iDataGridEvents_SinkHelper.m_OnDragDropDelegate;
 							if (onDragDropDelegate != null && onDragDropDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -912,9 +912,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -960,16 +960,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnDragEnterEventHandler onDragEnterDelegate = iDataGridEvents_SinkHelper.m_OnDragEnterDelegate;
 							if (onDragEnterDelegate != null && onDragEnterDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -980,9 +980,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1029,16 +1029,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnDragLeaveEventHandler onDragLeaveDelegate = iDataGridEvents_SinkHelper.m_OnDragLeaveDelegate;
 							if (onDragLeaveDelegate != null && onDragLeaveDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1049,9 +1049,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1097,16 +1097,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnDragOverEventHandler onDragOverDelegate = iDataGridEvents_SinkHelper.m_OnDragOverDelegate;
 							if (onDragOverDelegate != null && onDragOverDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1117,9 +1117,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1165,16 +1165,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnBeginDragEventHandler onBeginDragDelegate = iDataGridEvents_SinkHelper.m_OnBeginDragDelegate;
 							if (onBeginDragDelegate != null && onBeginDragDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1185,9 +1185,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1234,16 +1234,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnKeyPreviewEventHandler onKeyPreviewDelegate = iDataGridEvents_SinkHelper.m_OnKeyPreviewDelegate;
 							if (onKeyPreviewDelegate != null && onKeyPreviewDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1254,9 +1254,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1302,16 +1302,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnBandBaseClickEventHandler onBandBaseClickDelegate = iDataGridEvents_SinkHelper.m_OnBandBaseClickDelegate;
 							if (onBandBaseClickDelegate != null && onBandBaseClickDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1322,9 +1322,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1370,16 +1370,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnBandBaseResizeEventHandler onBandBaseResizeDelegate = iDataGridEvents_SinkHelper.m_OnBandBaseResizeDelegate;
 							if (onBandBaseResizeDelegate != null && onBandBaseResizeDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1390,9 +1390,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1438,16 +1438,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnBandBaseMoveEventHandler onBandBaseMoveDelegate = iDataGridEvents_SinkHelper.m_OnBandBaseMoveDelegate;
 							if (onBandBaseMoveDelegate != null && onBandBaseMoveDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1458,9 +1458,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1506,16 +1506,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnFocusedChangeEventHandler onFocusedChangeDelegate = iDataGridEvents_SinkHelper.m_OnFocusedChangeDelegate;
 							if (onFocusedChangeDelegate != null && onFocusedChangeDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1526,9 +1526,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1574,16 +1574,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnBeforeEditEventHandler onBeforeEditDelegate = iDataGridEvents_SinkHelper.m_OnBeforeEditDelegate;
 							if (onBeforeEditDelegate != null && onBeforeEditDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1594,9 +1594,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1642,16 +1642,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnBeforeCellChangeEventHandler onBeforeCellChangeDelegate = iDataGridEvents_SinkHelper.m_OnBeforeCellChangeDelegate;
 							if (onBeforeCellChangeDelegate != null && onBeforeCellChangeDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1662,9 +1662,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1711,16 +1711,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnCellChangeEventHandler onCellChangeDelegate = iDataGridEvents_SinkHelper.m_OnCellChangeDelegate;
 							if (onCellChangeDelegate != null && onCellChangeDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1731,9 +1731,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1780,16 +1780,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnAfterEditEventHandler onAfterEditDelegate = iDataGridEvents_SinkHelper.m_OnAfterEditDelegate;
 							if (onAfterEditDelegate != null && onAfterEditDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1800,9 +1800,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1848,16 +1848,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnGetCellStyleEventHandler onGetCellStyleDelegate = iDataGridEvents_SinkHelper.m_OnGetCellStyleDelegate;
 							if (onGetCellStyleDelegate != null && onGetCellStyleDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1868,9 +1868,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1916,16 +1916,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnGetRowStyleEventHandler onGetRowStyleDelegate = iDataGridEvents_SinkHelper.m_OnGetRowStyleDelegate;
 							if (onGetRowStyleDelegate != null && onGetRowStyleDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -1936,9 +1936,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1984,16 +1984,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnSortEventHandler onSortDelegate = iDataGridEvents_SinkHelper.m_OnSortDelegate;
 							if (onSortDelegate != null && onSortDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -2004,9 +2004,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -2052,16 +2052,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnFilterEventHandler onFilterDelegate = iDataGridEvents_SinkHelper.m_OnFilterDelegate;
 							if (onFilterDelegate != null && onFilterDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -2072,9 +2072,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -2121,16 +2121,16 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDataGridEvents_SinkHelper iDataGridEvents_SinkHelper = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
 							IDataGridEvents_OnCompareItemsEventHandler onCompareItemsDelegate = iDataGridEvents_SinkHelper.m_OnCompareItemsDelegate;
 							if (onCompareItemsDelegate != null && onCompareItemsDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDataGridEvents_SinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -2141,9 +2141,9 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 								m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
