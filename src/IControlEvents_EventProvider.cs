@@ -32,10 +32,10 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 		System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
 		// Interface id of the event source interface whose connection point is requested. These
 		// bytes must match the control's own definition, or FindConnectionPoint finds nothing.
-		System.Guid strEventGuid = new System.Guid(new System.Byte[16]{ (System.Byte)0x4, (System.Byte)0x46, (System.Byte)0xE4, (System.Byte)0xAC, (System.Byte)0xED, (System.Byte)0x23, (System.Byte)0x36, (System.Byte)0x40, (System.Byte)0x9F, (System.Byte)0xF0, (System.Byte)0x6, (System.Byte)0x4D, (System.Byte)0x45, (System.Byte)0x5E, (System.Byte)0xFE, (System.Byte)0x48});
+		System.Guid eventGuid = new System.Guid(new System.Byte[16]{ 0x4, 0x46, 0xE4, 0xAC, 0xED, 0x23, 0x36, 0x40, 0x9F, 0xF0, 0x6, 0x4D, 0x45, 0x5E, 0xFE, 0x48});
 		// If the container has no connection point for this id, the call throws and no state is
 		// changed.
-		m_ConnectionPointContainer.FindConnectionPoint(ref strEventGuid, out cp);
+		m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out cp);
 		m_ConnectionPoint = cp;
 		// A fresh list is created each time, so helpers from an earlier connection are never mixed
 		// with the new one.
@@ -59,13 +59,13 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				// Each subscription gets its own sink and its own Advise call. Three handlers
 				// therefore mean three native connections, each with its own cookie.
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
+				int cookie = 0;
 				// If Advise throws, the helper is never added to the list and the finally block
 				// still releases the lock.
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
+				m_ConnectionPoint.Advise(helper, out cookie);
 				// The cookie is kept on the helper because Unadvise needs it to remove exactly
 				// this connection.
-				helper.m_dwCookie = strEventCookie;
+				helper.m_dwCookie = cookie;
 				helper.m_OnEnterDelegate = value;
 				// A handler added twice gets two helpers, so it has to be removed twice.
 				m_aEventSinkHelpers.Add(helper);
@@ -135,9 +135,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnExitDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -192,9 +192,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnKeyDownDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -248,9 +248,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnKeyPressDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -304,9 +304,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnKeyUpDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -360,9 +360,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnMouseWheelDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -416,9 +416,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnClickDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -472,9 +472,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnDblClickDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -528,9 +528,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnMouseDownDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -584,9 +584,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnMouseUpDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -640,9 +640,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnMouseMoveDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -696,9 +696,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnDragDropDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -752,9 +752,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnDragEnterDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -808,9 +808,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnDragLeaveDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -864,9 +864,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnDragOverDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -920,9 +920,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnBeginDragDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -976,9 +976,9 @@ internal sealed partial class IControlEvents_EventProvider : IControlEvents_Even
 				if (m_ConnectionPoint == null)
 					Init();
 				IControlEvents_SinkHelper helper = new IControlEvents_SinkHelper();
-				int strEventCookie = 0;
-				m_ConnectionPoint.Advise(helper, out strEventCookie);
-				helper.m_dwCookie = strEventCookie;
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnKeyPreviewDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}

@@ -44,7 +44,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls
             // The event interface ID is written as 16 bytes in the order the Guid(byte[])
             // constructor expects. It selects which outgoing interface of the component the sinks
             // are connected to.
-            System.Guid tmpIID = new System.Guid(new byte[16] { (byte)(246), (byte)(80), (byte)(228), (byte)(172), (byte)(237), (byte)(35), (byte)(54), (byte)(64), (byte)(159), (byte)(240), (byte)(6), (byte)(77), (byte)(69), (byte)(94), (byte)(254), (byte)(72) });
+            System.Guid tmpIID = new System.Guid(new byte[16] { 246, 80, 228, 172, 237, 35, 54, 64, 159, 240, 6, 77, 69, 94, 254, 72 });
             // A failing HRESULT from FindConnectionPoint surfaces as an exception. The list is
             // created only after this call, so both fields then stay null and the next add tries
             // again.

@@ -42,22 +42,22 @@ namespace Dorlalix.P5.Interop.ExtCtrls
 			// Guid(byte[]) constructor reads them. That constructor takes the first three fields
 			// little-endian, so the bytes do not follow the textual GUID order and must not be
 			// rearranged.
-			guidBytes[0] = (Byte)253;
-			guidBytes[1] = (Byte)80;
-			guidBytes[2] = (Byte)228;
-			guidBytes[3] = (Byte)172;
-			guidBytes[4] = (Byte)237;
-			guidBytes[5] = (Byte)35;
-			guidBytes[6] = (Byte)54;
-			guidBytes[7] = (Byte)64;
-			guidBytes[8] = (Byte)159;
-			guidBytes[9] = (Byte)240;
-			guidBytes[10] = (Byte)6;
-			guidBytes[11] = (Byte)77;
-			guidBytes[12] = (Byte)69;
-			guidBytes[13] = (Byte)94;
-			guidBytes[14] = (Byte)254;
-			guidBytes[15] = (Byte)72;
+			guidBytes[0] = 253;
+			guidBytes[1] = 80;
+			guidBytes[2] = 228;
+			guidBytes[3] = 172;
+			guidBytes[4] = 237;
+			guidBytes[5] = 35;
+			guidBytes[6] = 54;
+			guidBytes[7] = 64;
+			guidBytes[8] = 159;
+			guidBytes[9] = 240;
+			guidBytes[10] = 6;
+			guidBytes[11] = 77;
+			guidBytes[12] = 69;
+			guidBytes[13] = 94;
+			guidBytes[14] = 254;
+			guidBytes[15] = 72;
 			// Guid(byte[]) requires exactly 16 bytes and throws ArgumentException for any other
 			// length.
 			interfaceId = new Guid(guidBytes);
