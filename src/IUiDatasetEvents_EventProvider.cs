@@ -195,8 +195,8 @@ namespace Dorlalix.P5.Interop.ExtCtrls
             IConnectionPoint ppCP = null;
             // The source object's events interface identifier. It must match the interface the
             // sink helper implements, or FindConnectionPoint finds no connection point.
-            Guid gUID = new Guid(new byte[] { 0x71, 80, 0xe4, 0xac, 0xed, 0x23, 0x36, 0x40, 0x9f, 240, 6, 0x4d, 0x45, 0x5e, 0xfe, 0x48 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out ppCP);
+            Guid guid = new Guid(new byte[] { 0x71, 80, 0xe4, 0xac, 0xed, 0x23, 0x36, 0x40, 0x9f, 240, 6, 0x4d, 0x45, 0x5e, 0xfe, 0x48 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
             this.m_ConnectionPoint = ppCP;
             // A fresh list replaces any earlier one. This only happens when the connection point
             // was null, which means the list was also null.
