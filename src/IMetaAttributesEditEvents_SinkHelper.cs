@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Security;
-using _A = Dorlalix.P5.Interop.Forms;
+using Forms = Dorlalix.P5.Interop.Forms;
 
 namespace Dorlalix.P5.Interop.ExtCtrls {
     /// <summary>
@@ -152,7 +152,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод Enter 
         /// </summary>
-        public void OnEnter(object A_1, _A.EventArgs A_2) {
+        public void OnEnter(object A_1, Forms.EventArgs A_2) {
             // An unset handler means the event is ignored. The control receives no exception and
             // gets no indication that nothing listened. All the methods below follow this same
             // rule.
@@ -167,7 +167,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод CallBack событи Exit 
         /// </summary>
-        public void OnExit(object A_1, _A.EventArgs A_2) {
+        public void OnExit(object A_1, Forms.EventArgs A_2) {
             // Exit pairs with Enter; each of the two is passed on independently, with no check
             // that they alternate.
             if ((this.m_OnExitDelegate != null)) {
@@ -178,7 +178,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод CallBack событи KeyDown 
         /// </summary>
-        public void OnKeyDown(object A_1, _A.KeyEventArgs A_2) {
+        public void OnKeyDown(object A_1, Forms.KeyEventArgs A_2) {
             // KeyDown and KeyUp share one argument type, and KeyPress uses its own. A handler
             // attached to one key event does not receive the others.
             if ((this.m_OnKeyDownDelegate != null)) {
@@ -189,7 +189,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод CallBack событи KeyPress 
         /// </summary>
-        public void OnKeyPress(object A_1, _A.KeyPressEventArgs A_2) {
+        public void OnKeyPress(object A_1, Forms.KeyPressEventArgs A_2) {
             if ((this.m_OnKeyPressDelegate != null)) {
                 this.m_OnKeyPressDelegate(A_1, A_2);
             }
@@ -198,7 +198,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод CallBack событи KeyUp 
         /// </summary>
-        public void OnKeyUp(object A_1, _A.KeyEventArgs A_2) {
+        public void OnKeyUp(object A_1, Forms.KeyEventArgs A_2) {
             if ((this.m_OnKeyUpDelegate != null)) {
                 this.m_OnKeyUpDelegate(A_1, A_2);
             }
@@ -207,7 +207,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод CallBack событи MouseWheel 
         /// </summary>
-        public void OnMouseWheel(object A_1, _A.MouseWheelEventArgs A_2) {
+        public void OnMouseWheel(object A_1, Forms.MouseWheelEventArgs A_2) {
             // The arguments object is handed over unchanged. Anything the handler changes on it is
             // seen by whoever raised the event.
             if ((this.m_OnMouseWheelDelegate != null)) {
@@ -218,7 +218,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод Click 
         /// </summary>
-        public void OnClick(object A_1, _A.MouseEventArgs A_2) {
+        public void OnClick(object A_1, Forms.MouseEventArgs A_2) {
             if ((this.m_OnClickDelegate != null)) {
                 this.m_OnClickDelegate(A_1, A_2);
             }
@@ -227,7 +227,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод DblClick 
         /// </summary>
-        public void OnDblClick(object A_1, _A.MouseEventArgs A_2) {
+        public void OnDblClick(object A_1, Forms.MouseEventArgs A_2) {
             if ((this.m_OnDblClickDelegate != null)) {
                 this.m_OnDblClickDelegate(A_1, A_2);
             }
@@ -236,7 +236,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод MouseDown 
         /// </summary>
-        public void OnMouseDown(object A_1, _A.MouseClickEventArgs A_2) {
+        public void OnMouseDown(object A_1, Forms.MouseClickEventArgs A_2) {
             // MouseDown and MouseUp take click arguments, while Click, DblClick and MouseMove take
             // plain mouse arguments. The delegate types are fixed per event and cannot be swapped.
             if ((this.m_OnMouseDownDelegate != null)) {
@@ -247,7 +247,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод MouseUp 
         /// </summary>
-        public void OnMouseUp(object A_1, _A.MouseClickEventArgs A_2) {
+        public void OnMouseUp(object A_1, Forms.MouseClickEventArgs A_2) {
             if ((this.m_OnMouseUpDelegate != null)) {
                 this.m_OnMouseUpDelegate(A_1, A_2);
             }
@@ -256,7 +256,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод MouseMove 
         /// </summary>
-        public void OnMouseMove(object A_1, _A.MouseEventArgs A_2) {
+        public void OnMouseMove(object A_1, Forms.MouseEventArgs A_2) {
             if ((this.m_OnMouseMoveDelegate != null)) {
                 this.m_OnMouseMoveDelegate(A_1, A_2);
             }
@@ -265,7 +265,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод DragDrop 
         /// </summary>
-        public void OnDragDrop(object A_1, _A.DragEventArgs A_2) {
+        public void OnDragDrop(object A_1, Forms.DragEventArgs A_2) {
             // DragDrop, DragEnter and DragOver carry drag arguments, and DragLeave carries only
             // base arguments. Each field must hold a delegate of its own event's type.
             if ((this.m_OnDragDropDelegate != null)) {
@@ -276,7 +276,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод DragEnter 
         /// </summary>
-        public void OnDragEnter(object A_1, _A.DragEventArgs A_2) {
+        public void OnDragEnter(object A_1, Forms.DragEventArgs A_2) {
             if ((this.m_OnDragEnterDelegate != null)) {
                 this.m_OnDragEnterDelegate(A_1, A_2);
             }
@@ -285,7 +285,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод DragLeave 
         /// </summary>
-        public void OnDragLeave(object A_1, _A.EventArgs A_2) {
+        public void OnDragLeave(object A_1, Forms.EventArgs A_2) {
             if ((this.m_OnDragLeaveDelegate != null)) {
                 this.m_OnDragLeaveDelegate(A_1, A_2);
             }
@@ -294,7 +294,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод DragOver 
         /// </summary>
-        public void OnDragOver(object A_1, _A.DragEventArgs A_2) {
+        public void OnDragOver(object A_1, Forms.DragEventArgs A_2) {
             if ((this.m_OnDragOverDelegate != null)) {
                 this.m_OnDragOverDelegate(A_1, A_2);
             }
@@ -303,7 +303,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод BeginDrag 
         /// </summary>
-        public void OnBeginDrag(object A_1, _A.BeginDragEventArgs A_2) {
+        public void OnBeginDrag(object A_1, Forms.BeginDragEventArgs A_2) {
             // BeginDrag has its own argument type and is passed on like every other event, with no
             // extra checks.
             if ((this.m_OnBeginDragDelegate != null)) {
@@ -314,7 +314,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод KeyPreview 
         /// </summary>
-        public void OnKeyPreview(object A_1, _A.KeyPreviewEventArgs A_2) {
+        public void OnKeyPreview(object A_1, Forms.KeyPreviewEventArgs A_2) {
             // KeyPreview is only forwarded here. Whether it arrives before or after KeyDown
             // depends on the caller, not on this class.
             if ((this.m_OnKeyPreviewDelegate != null)) {
@@ -325,7 +325,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод CallBack событи Change 
         /// </summary>
-        public void OnChange(object A_1, _A.EventArgs A_2) {
+        public void OnChange(object A_1, Forms.EventArgs A_2) {
             // Change carries only base arguments, so a handler must query the sender to find out
             // what changed.
             if ((this.m_OnChangeDelegate != null)) {
@@ -336,7 +336,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод CallBack событи OnParseTerm 
         /// </summary>
-        public void OnParseTerm(_A.ITermEdit A_1, _A.ParseTermEventArgs A_2) {
+        public void OnParseTerm(Forms.ITermEdit A_1, Forms.ParseTermEventArgs A_2) {
             // Unlike the other events, the sender here is typed as the term editor rather than
             // object. A handler can use it directly without a cast.
             if ((this.m_OnParseTermDelegate != null)) {
@@ -347,7 +347,7 @@ namespace Dorlalix.P5.Interop.ExtCtrls {
         /// <summary>
         ///  Вызывает метод CallBack событи OnHyperlink 
         /// </summary>
-        public void OnHyperlink(_A.ITermEdit A_1, _A.TermEventArgs A_2) {
+        public void OnHyperlink(Forms.ITermEdit A_1, Forms.TermEventArgs A_2) {
             // Hyperlink also passes the term editor as sender, and term arguments rather than
             // parse arguments. It is a separate event from ParseTerm, with its own handler field.
             if ((this.m_OnHyperlinkDelegate != null)) {
